@@ -209,7 +209,7 @@ namespace slPhantomTray
             // Loops until StopDiscover_Click clears DiscoveryinProgress.
             while (DiscoveryinProgress)
                 {
-                var responses = await ZeroconfResolver.ResolveAsync(service, new TimeSpan(2000), 2, 2000, null, cancellation);
+                var responses = await ZeroconfResolver.ResolveAsync(service, TimeSpan.FromMilliseconds(2000), 2, 2000, null, cancellation);
                 foreach (var resp in responses)
                     {
                         // Results are never cleared, so each pass adds every device that answers

@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Text.RegularExpressions;
 using System.Windows.Forms;
 using Xunit;
 
@@ -108,6 +109,19 @@ namespace slPhantomTray.Tests
             Assert.Equal(419, app.On(() => app.Dialog.Height));
             app.Click("button1");
             Assert.Equal(162, app.On(() => app.Dialog.Height));
+        }
+
+        [Fact]
+        public void Discovery_lists_the_advertising_speaker_until_stopped()
+        {
+            app.On(() => app.Dialog.tabSettings.SelectedIndex = 2);
+            Assert.Equal(419, app.On(() => app.Dialog.Height));
+            app.Click("StartDiscover");
+            app.WaitFor(() => Regex.IsMatch(app.On(() => app.Dialog.DiscoveryRTF.Text), @"\d+\.\d+\.\d+\.\d+/Speaker"), 12);
+
+            app.Click("StopDiscover");
+            Assert.False(app.Dialog.DiscoveryinProgress);
+            Assert.True(app.On(() => app.Find("StartDiscover").Enabled));
         }
     }
 }
