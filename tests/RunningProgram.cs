@@ -58,8 +58,11 @@ namespace slPhantomTray.Tests
         public void Click(string button) => On(() => { ((Button)Find(button)).PerformClick(); return 0; });
 
         // Raises a protected event method of a control, for events that only a user's hand raises.
-        public void Raise(string control, string method, EventArgs args) =>
-            On(() => Find(control).GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(Find(control), new object[] { args }));
+        public void Raise(string control, string method, EventArgs args)
+        {
+            var target = Find(control);
+            On(() => target.GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(target, new object[] { args }));
+        }
 
         public void WaitFor(Func<bool> condition, int seconds = 15)
         {
