@@ -65,9 +65,7 @@ namespace slPhantomTray
             }
             catch (Exception ex)
             {
-                // Keeps only the last 33 characters of the exception text so it fits the result
-                // box.
-                lastResultTxt.Text = "No CURRENT source ->" + Rstr(ex.ToString(), 33);
+                lastResultTxt.Text = "No CURRENT source ->" + ex.Message;
                 return;
             }
            
@@ -110,8 +108,10 @@ namespace slPhantomTray
             }
             catch (Exception ex)
             {
+                // The list holds only this placeholder now, so no sources stand behind its indexes.
+                slPhantomTrayApp.CurrentSources = null;
                 ExploreSourceList.Items.Add("No Sources to Display");
-                lastResultTxt.Text = "No Sources found ->" + Rstr(ex.ToString(), 33);
+                lastResultTxt.Text = "No Sources found ->" + ex.Message;
             }
         }
         static public string Rstr(string original, int numberCharacters)
@@ -143,6 +143,7 @@ namespace slPhantomTray
         {
             string SourceDevice = SourceDeviceTxT.Text;
 
+            try
             {
                 // Uses the saved default address, not the SystemIP box, so playback goes to the
                 // typed address only after "Set Default".
@@ -161,15 +162,21 @@ namespace slPhantomTray
                 }
 
             }
-            
+            catch (Exception ex)
+            {
+                lastResultTxt.Text = "Check IP address -> " + ex.Message;
+            }
+
 
         }
 
         private void ExploreSourceList_SelectionChangeCommitted(object sender, EventArgs e)
         {
             // Combo index equals the index into CurrentSources.sources only because the list is
-            // filled from that same collection, in order, with nothing else added on success.
-            SourceDeviceTxT.Text = slPhantomTrayApp.CurrentSources.sources[ExploreSourceList.SelectedIndex].SourceId;
+            // filled from that same collection, in order, with nothing else added on success; after
+            // a failure CurrentSources is null and the placeholder picks nothing.
+            if (slPhantomTrayApp.CurrentSources != null)
+                SourceDeviceTxT.Text = slPhantomTrayApp.CurrentSources.sources[ExploreSourceList.SelectedIndex].SourceId;
         }
 
         private void Button1_Click(object sender, EventArgs e)
@@ -195,8 +202,8 @@ namespace slPhantomTray
             DiscoveryinProgress = true;
             timer1.Enabled = true;
             timer1.Start();
-            // Only the display is cleared; DiscoveryResults still holds earlier runs, and the next
-            // tick shows them again.
+            // Only the display is cleared; DiscoveryResults still holds the last pass of an earlier
+            // run until this run's first pass replaces it.
             slPhantomTrayApp.sysinfo.DiscoveryRTF.Clear();
             backgroundWorker1.RunWorkerAsync(2000);
         }
@@ -210,13 +217,14 @@ namespace slPhantomTray
             while (DiscoveryinProgress)
                 {
                 var responses = await ZeroconfResolver.ResolveAsync(service, TimeSpan.FromMilliseconds(2000), 2, 2000, null, cancellation);
+                // Each pass replaces the results with the devices that answered it.
+                string found = null;
                 foreach (var resp in responses)
                     {
-                        // Results are never cleared, so each pass adds every device that answers
-                        // again.
-                        DiscoveryResults = DiscoveryResults + resp.IPAddress + "/";
-                        DiscoveryResults = DiscoveryResults + resp.DisplayName + "\r\n";
+                        found = found + resp.IPAddress + "/";
+                        found = found + resp.DisplayName + "\r\n";
                     }
+                DiscoveryResults = found;
                 }
             return a;
         }
@@ -237,7 +245,13 @@ namespace slPhantomTray
         {
             var bw = sender as BackgroundWorker;
             int a = (int)e.Argument;
-            e.Result = this.BackgroundProcessLogicMethodAsync(bw, a);
+            // The loop goes on after this returns, so an error that ends it is reported here, as the
+            // completion handler reports errors, and discovery is stopped as Stop Discovery does.
+            e.Result = this.BackgroundProcessLogicMethodAsync(bw, a).ContinueWith(task => this.BeginInvoke((Action)(() =>
+            {
+                backgroundWorker1_RunWorkerCompleted(bw, new RunWorkerCompletedEventArgs(null, task.Exception.InnerException, false));
+                StopDiscover_Click(bw, EventArgs.Empty);
+            })), TaskContinuationOptions.OnlyOnFaulted);
             if (bw.CancellationPending)
             {
                 e.Cancel = true;

@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Net;
 using System.Text.RegularExpressions;
 using System.Windows.Forms;
 using Xunit;
@@ -25,8 +26,7 @@ namespace slPhantomTray.Tests
         [Fact]
         public void Connect_before_any_play_lists_the_sources_but_has_no_current_source()
         {
-            Assert.StartsWith("No CURRENT source ->", app.Connect("127.0.0.1"));
-            Assert.Equal(20 + 33, app.On(() => app.Dialog.lastResultTxt.Text).Length);
+            Assert.StartsWith("No CURRENT source ->Object reference not set to an instance of an object", app.Connect("127.0.0.1"));
             Assert.Contains("\"systemName\"", app.On(() => app.Dialog.SystemInfoTxt.Text));
             Assert.Contains(Optical, app.On(() => app.Dialog.SourceInfoTxt.Text));
             Assert.Equal(new object[] { "optical - " + Optical, "bluetooth - " + Bluetooth, "upnp - 6f1c2a30-8d4e-4b7a-9c55-0a1e2b3c4d03" },
@@ -34,12 +34,25 @@ namespace slPhantomTray.Tests
         }
 
         [Fact]
-        public void Picking_a_listed_source_puts_its_id_in_the_source_box()
+        public void Picking_a_listed_source_puts_its_id_in_the_source_box_and_the_placeholder_none()
         {
             app.Connect("127.0.0.1");
             app.On(() => app.Dialog.ExploreSourceList.SelectedIndex = 1);
             app.Raise("ExploreSourceList", "OnSelectionChangeCommitted", EventArgs.Empty);
             Assert.Equal(Bluetooth, app.On(() => app.Dialog.SourceDeviceTxT.Text));
+
+            // A web server that is not a speaker: it serves nothing under /ipcontrol/v1/, so the
+            // source request gets an HTML error page and only the placeholder is listed.
+            using (var other = new HttpListener())
+            {
+                other.Prefixes.Add("http://127.0.0.3:80/other/");
+                other.Start();
+                app.Connect("127.0.0.3");
+            }
+            Assert.Equal("No Sources to Display", app.On(() => app.Dialog.ExploreSourceList.Items[0]));
+            app.On(() => app.Dialog.ExploreSourceList.SelectedIndex = 0);
+            app.Raise("ExploreSourceList", "OnSelectionChangeCommitted", EventArgs.Empty);
+            Assert.Equal("", app.On(() => app.Dialog.SourceDeviceTxT.Text));
         }
 
         [Fact]
@@ -56,13 +69,18 @@ namespace slPhantomTray.Tests
         }
 
         [Fact]
-        public void Play_of_an_unknown_source_shows_the_error_body()
+        public void Play_of_an_unknown_source_or_to_an_address_where_nothing_answers_shows_the_error()
         {
             app.On(() => app.Dialog.SystemIP.Text = "127.0.0.1");
             app.Click("SetDefaultIP");
             app.On(() => app.Dialog.SourceDeviceTxT.Text = "no-such-source");
             app.Click("PlaySourceBtn");
             app.WaitFor(() => app.On(() => app.Dialog.lastResultTxt.Text).StartsWith("{\"error\""));
+
+            app.On(() => app.Dialog.SystemIP.Text = "127.0.0.2");
+            app.Click("SetDefaultIP");
+            app.Click("PlaySourceBtn");
+            app.WaitFor(() => app.On(() => app.Dialog.lastResultTxt.Text).StartsWith("Check IP address -> "));
         }
 
         [Fact]
