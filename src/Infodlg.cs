@@ -27,7 +27,6 @@ namespace slPhantomTray
         {
             // Starts collapsed: 162 shows only the top controls, and 419 shows the whole tab.
             this.Height = 162;
-            return;
         }
 
         private async void UpdateIP_Click_1(object sender, EventArgs e)
@@ -41,7 +40,7 @@ namespace slPhantomTray
                 // Paths from the combos are appended to this base, so they carry no host or port.
                 client1 = new RestClient("http://" + SystemIP.Text + ":80/ipcontrol/v1/");
                 resultJson = await client1.Resource(SytemInfoAPIURL.Text).Get();
-                SystemInfoTxt.Text = resultJson.ToString();
+                SystemInfoTxt.Text = resultJson;
 
             }
             catch (Exception ex)
@@ -96,13 +95,13 @@ namespace slPhantomTray
             {
                 ExploreSourceList.Items.Clear();
                 resultJson = await client1.Resource("/groups/current/sources").Get();
-                slPhantomTrayApp.CurrentSources = JsonConvert.DeserializeObject<Sources>(resultJson.ToString());
+                slPhantomTrayApp.CurrentSources = JsonConvert.DeserializeObject<Sources>(resultJson);
 
                 foreach (var item in slPhantomTrayApp.CurrentSources.sources)
                
                 {
                     
-                    ExploreSourceList.Items.Add(item.Type.ToString() + " - " + item.SourceId.ToString());
+                    ExploreSourceList.Items.Add(item.Type + " - " + item.SourceId);
 
                     }
             }
