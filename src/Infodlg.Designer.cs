@@ -17,7 +17,7 @@ namespace slPhantomTray
         {
             this.components = new System.ComponentModel.Container();
             this.Default = new System.Windows.Forms.TabPage();
-            this.button1 = new System.Windows.Forms.Button();
+            this.ExploreBtn = new System.Windows.Forms.Button();
             this.groupBox1 = new System.Windows.Forms.GroupBox();
             this.label6 = new System.Windows.Forms.Label();
             this.ExploreSourceList = new System.Windows.Forms.ComboBox();
@@ -59,7 +59,7 @@ namespace slPhantomTray
             // Default
             // 
             this.Default.BackColor = System.Drawing.SystemColors.AppWorkspace;
-            this.Default.Controls.Add(this.button1);
+            this.Default.Controls.Add(this.ExploreBtn);
             this.Default.Controls.Add(this.groupBox1);
             this.Default.Controls.Add(this.SourceAPIURL);
             this.Default.Controls.Add(this.SytemInfoAPIURL);
@@ -78,15 +78,15 @@ namespace slPhantomTray
             this.Default.TabIndex = 0;
             this.Default.Text = "System";
             // 
-            // button1
+            // ExploreBtn
             // 
-            this.button1.Location = new System.Drawing.Point(8, 71);
-            this.button1.Name = "button1";
-            this.button1.Size = new System.Drawing.Size(137, 23);
-            this.button1.TabIndex = 1;
-            this.button1.Text = "Explore >>>";
-            this.button1.UseVisualStyleBackColor = true;
-            this.button1.Click += new System.EventHandler(this.Button1_Click);
+            this.ExploreBtn.Location = new System.Drawing.Point(8, 71);
+            this.ExploreBtn.Name = "ExploreBtn";
+            this.ExploreBtn.Size = new System.Drawing.Size(137, 23);
+            this.ExploreBtn.TabIndex = 1;
+            this.ExploreBtn.Text = "Explore >>>";
+            this.ExploreBtn.UseVisualStyleBackColor = true;
+            this.ExploreBtn.Click += new System.EventHandler(this.ExploreBtn_Click);
             // 
             // groupBox1
             // 
@@ -167,7 +167,7 @@ namespace slPhantomTray
             this.PlaySourceBtn.TabIndex = 41;
             this.PlaySourceBtn.Text = "3. Play Source";
             this.PlaySourceBtn.UseVisualStyleBackColor = true;
-            this.PlaySourceBtn.Click += new System.EventHandler(this.PlaySourceBtn_Click_1);
+            this.PlaySourceBtn.Click += new System.EventHandler(this.PlaySourceBtn_Click);
             // 
             // SourceAPIURL
             // 
@@ -216,7 +216,7 @@ namespace slPhantomTray
             this.UpdateIP.TabIndex = 33;
             this.UpdateIP.Text = "1. Connect";
             this.UpdateIP.UseVisualStyleBackColor = true;
-            this.UpdateIP.Click += new System.EventHandler(this.UpdateIP_Click_1);
+            this.UpdateIP.Click += new System.EventHandler(this.UpdateIP_Click);
             // 
             // SourceInfoTxt
             // 
@@ -423,7 +423,7 @@ namespace slPhantomTray
             this.Name = "Infodlg";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "SystemInfo";
-            this.Load += new System.EventHandler(this.Form1_Load);
+            this.Load += new System.EventHandler(this.Infodlg_Load);
             this.Default.ResumeLayout(false);
             this.Default.PerformLayout();
             this.groupBox1.ResumeLayout(false);
@@ -453,7 +453,7 @@ namespace slPhantomTray
         public System.Windows.Forms.TextBox lastResultTxt;
         public System.Windows.Forms.TextBox SourceDeviceTxT;
         public System.Windows.Forms.Button PlaySourceBtn;
-        private System.Windows.Forms.Button button1;
+        private System.Windows.Forms.Button ExploreBtn;
         public System.Windows.Forms.TabPage Default;
         public System.Windows.Forms.TabControl tabSettings;
         private System.Windows.Forms.TabPage Discovery;

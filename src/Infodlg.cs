@@ -23,13 +23,13 @@ namespace slPhantomTray
             this.InitializeComponent();
         }
 
-        private void Form1_Load(object sender, EventArgs e)
+        private void Infodlg_Load(object sender, EventArgs e)
         {
             // Starts collapsed: 162 shows only the top controls, and 419 shows the whole tab.
             this.Height = 162;
         }
 
-        private async void UpdateIP_Click_1(object sender, EventArgs e)
+        private async void UpdateIP_Click(object sender, EventArgs e)
         {
             
             lastResultTxt.Text = "";
@@ -138,7 +138,7 @@ namespace slPhantomTray
             lastResultTxt.Text = "Source Saved";
         }
 
-        private async void PlaySourceBtn_Click_1(object sender, EventArgs e)
+        private async void PlaySourceBtn_Click(object sender, EventArgs e)
         {
             string SourceDevice = SourceDeviceTxT.Text;
 
@@ -178,7 +178,7 @@ namespace slPhantomTray
                 SourceDeviceTxT.Text = slPhantomTrayApp.CurrentSources.sources[ExploreSourceList.SelectedIndex].SourceId;
         }
 
-        private void Button1_Click(object sender, EventArgs e)
+        private void ExploreBtn_Click(object sender, EventArgs e)
         {
             
             // 180 lies between the collapsed (162) and expanded (419) heights, so it tells which

@@ -123,9 +123,9 @@ namespace slPhantomTray.Tests
         [Fact]
         public void The_explore_button_toggles_between_collapsed_and_expanded()
         {
-            app.Click("button1");
+            app.Click("ExploreBtn");
             Assert.Equal(419, app.On(() => app.Dialog.Height));
-            app.Click("button1");
+            app.Click("ExploreBtn");
             Assert.Equal(162, app.On(() => app.Dialog.Height));
         }
 
